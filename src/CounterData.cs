@@ -6,7 +6,7 @@ namespace DataAccess
     {
         public static int GetCounter()
         {
-            WebApplication34054_dbEntities db = new WebApplication34054_dbEntities();
+            using WebApplication34054_dbEntities db = new WebApplication34054_dbEntities();
 
             // Try to get the counter
             Table1 last = db.Table1.Where(i => i.ID == 0).FirstOrDefault();
@@ -27,7 +27,7 @@ namespace DataAccess
             counter++;
 
             // update the counter
-            WebApplication34054_dbEntities db = new WebApplication34054_dbEntities();
+            using WebApplication34054_dbEntities db = new WebApplication34054_dbEntities();
             Table1 update = db.Table1.Where(i => i.ID == 0).FirstOrDefault();
             update.Counter = counter;
             db.SaveChanges();
